@@ -30,7 +30,7 @@ namespace SyveTix
 			{
 				try
 				{
-					System.Net.Dns.Resolve("www.syvetix.example");
+					System.Net.Dns.Resolve(new System.Uri(new mag.net.com.syvetix.www.MagNETService().Url).Host);
 				}
 				catch (System.Exception)
 				{

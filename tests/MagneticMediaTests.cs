@@ -1,7 +1,39 @@
 namespace SyveTix.Tests
 {
+	// Starts the MagNET stand-in (stubs/MagNET) on a free loopback port and points MAGNET_URL at it.
+	public class StandIn : System.IDisposable
+	{
+		public static int FreePort()
+		{
+			System.Net.Sockets.TcpListener listener = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+			listener.Start();
+			int port = ((System.Net.IPEndPoint) listener.LocalEndpoint).Port;
+			listener.Stop();
+			return port;
+		}
+
+		System.Diagnostics.Process process;
+
+		public StandIn()
+		{
+			int port = FreePort();
+			string exe = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory.Replace(System.IO.Path.Combine("tests", "bin"), System.IO.Path.Combine("stubs", "MagNET", "bin")), "MagNET.exe");
+			System.Diagnostics.ProcessStartInfo start = new System.Diagnostics.ProcessStartInfo("mono", "\"" + exe + "\" " + port);
+			start.UseShellExecute = false;
+			start.RedirectStandardOutput = true;
+			process = System.Diagnostics.Process.Start(start);
+			process.StandardOutput.ReadLine(); // listening
+			System.Environment.SetEnvironmentVariable("MAGNET_URL", "http://127.0.0.1:" + port + "/");
+		}
+
+		public void Dispose()
+		{
+			process.Kill();
+		}
+	}
+
 	// MagneticMedia keeps its engine in a static field and changes the working directory: one class, run in order.
-	public class MagneticMediaTests
+	public class MagneticMediaTests : Xunit.IClassFixture<StandIn>
 	{
 		static string Repo(string path)
 		{
@@ -75,6 +107,59 @@ namespace SyveTix.Tests
 		{
 			System.Exception ex = Xunit.Assert.ThrowsAny<System.Exception>(() => MagneticMedia.ProduceMMOffline("KEY", "ACME", Data, Resource, 99, NewFolder(), null, null, null));
 			Xunit.Assert.Contains("99", ex.Message);
+		}
+	
+		[Xunit.Fact]
+		public void GetAvailableSpecsAsksTheService()
+		{
+			System.Collections.ArrayList specs = MagneticMedia.GetAvailableSpecs("KEY", "ACME", "1");
+			Xunit.Assert.Equal(new int[] { 1, 2 }, new int[] { ((mag.net.com.syvetix.www.SpecType) specs[0]).specID, ((mag.net.com.syvetix.www.SpecType) specs[1]).specID });
+		}
+
+		[Xunit.Fact]
+		public void ProduceMMUsesTheServedSpecAndLogsTheDataMessages()
+		{
+			string dir = NewFolder();
+			string path = MagneticMedia.ProduceMM("KEY", "ACME", Data, 2, dir, dir + "/log.txt", null);
+			Xunit.Assert.Equal(StateLines, System.IO.File.ReadAllLines(path));
+			Xunit.Assert.Contains("Record 3: field StateWages is missing or empty.", System.IO.File.ReadAllText(dir + "/log.txt"));
+		}
+
+		[Xunit.Fact]
+		public void ProduceMergedUsesTheServedSpec()
+		{
+			string dir = NewFolder();
+			string merged = System.Text.Encoding.UTF8.GetString(MagneticMedia.ProduceMerged("KEY", "ACME", Data, dir, 2, null));
+			Xunit.Assert.Contains(StateLines[3], merged);
+			Xunit.Assert.Equal(StateLines, System.IO.File.ReadAllLines(System.IO.Path.Combine(dir, "NYWAGE.TXT")));
+		}
+
+		[Xunit.Fact]
+		public void AMissingEngineIsFetchedFromTheService()
+		{
+			string engine = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "intdll.dat");
+			System.IO.File.Delete(engine);
+			Xunit.Assert.Equal(2, MagneticMedia.GetAvailableSpecs("KEY", "ACME", "1").Count);
+			Xunit.Assert.True(System.IO.File.Exists(engine));
+		}
+
+		[Xunit.Fact]
+		public void AnUnreachableServiceFailsTheUpdateAndLogsIt()
+		{
+			string url = System.Environment.GetEnvironmentVariable("MAGNET_URL");
+			string log = System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "intfail.log");
+			System.IO.File.Delete(log);
+			System.Environment.SetEnvironmentVariable("MAGNET_URL", "http://127.0.0.1:" + StandIn.FreePort() + "/");
+			try
+			{
+				System.Exception ex = Xunit.Assert.ThrowsAny<System.Exception>(() => MagneticMedia.GetAvailableSpecs("KEY", "ACME", "1"));
+				Xunit.Assert.Equal("Update from server failed.", ex.Message);
+				Xunit.Assert.True(System.IO.File.Exists(log));
+			}
+			finally
+			{
+				System.Environment.SetEnvironmentVariable("MAGNET_URL", url);
+			}
 		}
 	}
 }

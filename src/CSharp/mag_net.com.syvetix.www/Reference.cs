@@ -16,7 +16,7 @@ namespace mag.net.com.syvetix.www {
         
         /// <remarks/>
         public MagNETService() {
-            this.Url = "https://www.syvetix.com/webservice/magnet.asmx";
+            this.Url = System.Environment.GetEnvironmentVariable("MAGNET_URL") ?? "https://www.syvetix.com/webservice/magnet.asmx";
         }
         
         /// <remarks/>
