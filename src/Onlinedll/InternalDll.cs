@@ -46,47 +46,46 @@ namespace SyveTix
 			return spec;
 		}
 
-		static string Fit(string value, int length)
+		// one mm line: each value left-aligned, padded to its field's length or cut
+		static string Line(System.Collections.ArrayList spec, string[] values)
 		{
-			return value.Length > length ? value.Substring(0, length) : value.PadRight(length);
+			System.Text.StringBuilder line = new System.Text.StringBuilder();
+			for (int i = 0; i < values.Length; i++)
+			{
+				int length = ((mag.net.com.syvetix.www.SpecField) spec[i + 1]).Length;
+				line.Append(values[i].Length > length ? values[i].Substring(0, length) : values[i].PadRight(length));
+			}
+			return line.ToString();
 		}
 
 		// the mm lines of the records (values already cut to their lengths), total line last
 		static System.Collections.ArrayList Lines(System.Collections.ArrayList spec, System.Collections.ArrayList records)
 		{
 			System.Collections.ArrayList lines = new System.Collections.ArrayList();
-			int fields = spec.Count - 1;
-			decimal[] sums = new decimal[fields];
-			bool[] numeric = new bool[fields];
-			for (int i = 0; i < fields; i++)
+			decimal[] sums = new decimal[spec.Count - 1];
+			bool[] text = new bool[spec.Count - 1];
+			foreach (string[] values in records)
 			{
-				numeric[i] = true;
-			}
-			for (int r = 0; r <= records.Count; r++)
-			{
-				System.Text.StringBuilder line = new System.Text.StringBuilder();
-				for (int i = 0; i < fields; i++)
+				lines.Add(Line(spec, values));
+				for (int i = 0; i < values.Length; i++)
 				{
-					int length = ((mag.net.com.syvetix.www.SpecField) spec[i + 1]).Length;
-					if (r == records.Count)
-					{
-						line.Append(Fit(numeric[i] ? sums[i].ToString(System.Globalization.CultureInfo.InvariantCulture) : "", length));
-						continue;
-					}
-					string value = ((string[]) records[r])[i];
 					decimal number;
-					if (System.Decimal.TryParse(value, System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out number))
+					if (System.Decimal.TryParse(values[i], System.Globalization.NumberStyles.Number, System.Globalization.CultureInfo.InvariantCulture, out number))
 					{
 						sums[i] += number;
 					}
-					else if (value != "")
+					else if (values[i] != "")
 					{
-						numeric[i] = false;
+						text[i] = true;
 					}
-					line.Append(Fit(value, length));
 				}
-				lines.Add(line.ToString());
 			}
+			string[] totals = new string[sums.Length];
+			for (int i = 0; i < totals.Length; i++)
+			{
+				totals[i] = text[i] ? "" : sums[i].ToString(System.Globalization.CultureInfo.InvariantCulture);
+			}
+			lines.Add(Line(spec, totals));
 			return lines;
 		}
 
