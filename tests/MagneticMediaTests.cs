@@ -108,7 +108,7 @@ namespace SyveTix.Tests
 			System.Exception ex = Xunit.Assert.ThrowsAny<System.Exception>(() => MagneticMedia.ProduceMMOffline("KEY", "ACME", Data, Resource, 99, NewFolder(), null, null, null));
 			Xunit.Assert.Contains("99", ex.Message);
 		}
-	
+
 		[Xunit.Fact]
 		public void GetAvailableSpecsAsksTheService()
 		{
