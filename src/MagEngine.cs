@@ -4,6 +4,7 @@ namespace SyveTix
 	{
 		static IMagNet indll = null;
 		static IMagNet backdll = null; 
+		static string dllfname = "intdll.dat";
 
 		static void ForceLoad() 
 		{
@@ -39,14 +40,14 @@ namespace SyveTix
 			}
 			if (!online) 
 			{
-				System.Reflection.Assembly DLLasm = System.Reflection.Assembly.LoadFrom("intdll.dat");
+				System.Reflection.Assembly DLLasm = System.Reflection.Assembly.LoadFrom(dllfname);
 				System.Type t = DLLasm.GetType("SyveTix.InternalDll");
 				indll = (IMagNet) System.Activator.CreateInstance(t);
 			} 
 			else 
 			{
 				System.Reflection.Assembly DLLasm;
-				string fname = "intdll.dat";
+				string fname = dllfname;
 				string basefname = "intdll";
 				
 				byte [] dllfile = UpdateAvailable();
@@ -100,6 +101,7 @@ namespace SyveTix
 					throw new System.Exception("You do not have a valid version of SyveTix' Mag.NET installed on your machine.");
 				}
 				indll = (IMagNet) System.Activator.CreateInstance(t);
+				dllfname = fname;
 			}
 		}
 
@@ -146,12 +148,12 @@ namespace SyveTix
 				tries++;
 				try
 				{
-					if (!System.IO.File.Exists("intdll.dat"))
+					if (!System.IO.File.Exists(dllfname))
 					{
 						return wse.GetDll();
 					}
 
-					System.DateTime result = System.IO.File.GetLastWriteTime("intdll.dat");
+					System.DateTime result = System.IO.File.GetLastWriteTime(dllfname);
 					string svrversion = wse.GetDllVersion();
 
 					System.DateTime svrdate = System.DateTime.Parse(svrversion);
