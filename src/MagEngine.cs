@@ -169,7 +169,6 @@ namespace SyveTix
 					{
 						continue;
 					}
-					e.ToString(); // trick compiler warning.
 					
 					try
 					{
