@@ -153,11 +153,11 @@ namespace SyveTix
 						return wse.GetDll();
 					}
 
-					System.DateTime result = System.IO.File.GetLastWriteTime(dllfname);
+					System.DateTime dlldate = System.IO.File.GetLastWriteTime(dllfname);
 					string svrversion = wse.GetDllVersion();
 
 					System.DateTime svrdate = System.DateTime.Parse(svrversion);
-					if (svrdate > result)
+					if (svrdate > dlldate)
 					{
 						return wse.GetDll();
 					}
